@@ -36,6 +36,67 @@ namespace GalleRex.EZSocket.Pc
 		}
 
 
+		public unsafe void Open(ECMOpen setup_info)
+		{
+			Check((*this.ppICESCommunication4)->Open(setup_info));
+		}
+
+		public unsafe void Close()
+		{
+			Check((*this.ppICESCommunication4)->Close());
+		}
+
+		/// <summary>
+		/// Unlike the other calls, hands the result code back in res_code instead of throwing.
+		/// </summary>
+		public unsafe void CheckCPUType(int target, out int res_code, out int cpu_stat, out short[] type_code, out string cpu_name)
+		{
+			res_code = (*this.ppICESCpuSystem2)->CheckCPUType(target, out cpu_stat, out type_code, out cpu_name);
+		}
+
+		/// <summary>
+		/// Writes count word devices from device on; a count past the end of data throws
+		/// IndexOutOfRangeException while the values are copied.
+		/// </summary>
+		public unsafe void DeviceBlockWrite(int count, string device, int[] data)
+		{
+			int[] values = new int[count];
+			for (int i = 0; i < count; ++i)
+			{
+				values[i] = data[i];
+			}
+			fixed (int* p = values)
+			{
+				Check((*this.ppICESDeviceAccess2)->DeviceBlockWrite(count, device, p));
+			}
+		}
+
+		/// <summary>
+		/// Reads count word devices from device on into data; a count past the end of data throws
+		/// IndexOutOfRangeException while the values are copied.
+		/// </summary>
+		public unsafe void DeviceBlockRead(int count, string device, int[] data)
+		{
+			int[] values = new int[count];
+			fixed (int* p = values)
+			{
+				Check((*this.ppICESDeviceAccess2)->DeviceBlockRead(count, device, p));
+			}
+			for (int i = 0; i < count; ++i)
+			{
+				data[i] = values[i];
+			}
+		}
+
+		private static void Check(int code)
+		{
+			if (code != EZPcErr.SUCCESS)
+			{
+				throw new EZPcException(code);
+			}
+		}
+
+
 		/// <summary>
 		/// Empty finalizer; __dtor suppresses it, so any cleanup added here would be skipped after
 		/// explicit disposal.
