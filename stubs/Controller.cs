@@ -53,13 +53,14 @@ namespace GalleRex.EZSocket
 
 		public static int CheckCPUType(out int status, out short[] typeCode, out string name)
 		{
-			status = EZPcDef.PLC_STATE_RUN;
+			status = 0;
 			typeCode = null;
 			name = null;
 			if (!Controller.open)
 			{
 				return EZPcErr.ESCOMM_NOOPEN_ERR;
 			}
+			status = EZPcDef.PLC_STATE_RUN;
 			typeCode = new short[] { (short)Controller.setup.CpuType };
 			name = DefName("CPU_", Controller.setup.CpuType).Substring("CPU_".Length);
 			return EZPcErr.SUCCESS;

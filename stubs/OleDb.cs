@@ -1,7 +1,6 @@
 // Stand-in for System.Data.OleDb, which works on Windows only. It has only the members that
 // EZPcException.ReadDatabase calls, and hands the SQL on to Microsoft.Data.Sqlite, opening the
 // connection string's Data Source as a SQLite file. Parameters are positional, as in OLE DB.
-using System;
 using System.Data.Common;
 using System.Text;
 
