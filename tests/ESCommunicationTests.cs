@@ -53,7 +53,7 @@ public class ESCommunicationTests
         try
         {
             Assert.Equal(EZPcErr.ESCOMM_DEVICE_TYPE_ERR, Assert.Throws<EZPcException>(() => escom.DeviceBlockWrite(1, "M100", new int[1])).Code);
-            Assert.Equal(EZPcErr.ESCOMM_SIZE_ERR, Assert.Throws<EZPcException>(() => escom.DeviceBlockRead(0, "D100", new int[1])).Code);
+            Assert.Equal(EZPcErr.ESCOMM_SIZE_ERR, Assert.Throws<EZPcException>(() => escom.DeviceBlockRead(-1, "D100", new int[1])).Code);
             Assert.Throws<IndexOutOfRangeException>(() => escom.DeviceBlockWrite(6, "D100", new int[5]));
             Assert.Throws<IndexOutOfRangeException>(() => escom.DeviceBlockRead(6, "D100", new int[5]));
         }

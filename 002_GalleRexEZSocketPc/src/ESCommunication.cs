@@ -60,7 +60,7 @@ namespace GalleRex.EZSocket.Pc
 		/// </summary>
 		public unsafe void DeviceBlockWrite(int count, string device, int[] data)
 		{
-			int[] values = new int[count];
+			int[] values = new int[Math.Max(count, 0)];
 			for (int i = 0; i < count; ++i)
 			{
 				values[i] = data[i];
@@ -77,7 +77,7 @@ namespace GalleRex.EZSocket.Pc
 		/// </summary>
 		public unsafe void DeviceBlockRead(int count, string device, int[] data)
 		{
-			int[] values = new int[count];
+			int[] values = new int[Math.Max(count, 0)];
 			fixed (int* p = values)
 			{
 				Check((*this.ppICESDeviceAccess2)->DeviceBlockRead(count, device, p));
