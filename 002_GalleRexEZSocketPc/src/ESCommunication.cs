@@ -47,11 +47,12 @@ namespace GalleRex.EZSocket.Pc
 		}
 
 		/// <summary>
-		/// Unlike the other calls, hands the result code back in res_code instead of throwing.
+		/// Hands the result code back in res_code; like the other calls, throws it when it is a failure.
 		/// </summary>
 		public unsafe void CheckCPUType(int target, out int res_code, out int cpu_stat, out short[] type_code, out string cpu_name)
 		{
 			res_code = (*this.ppICESCpuSystem2)->CheckCPUType(target, out cpu_stat, out type_code, out cpu_name);
+			Check(res_code);
 		}
 
 		/// <summary>

@@ -18,7 +18,7 @@ namespace GalleRex.EZSocket.Pc {
         public const int FAIL = 1;
         /// <summary>
         /// The ESOLE codes are 0x10000000 plus a small number, e.g. 268435457 = 0x10000001. The
-        /// list skips 0x1000000C between FILENOT_FOUND and OBJECT_ACCESS, so the codes are not
+        /// list skips 0x1000000B between FILENOT_FOUND and OBJECT_ACCESS, so the codes are not
         /// contiguous.
         /// </summary>
         public const int ESOLE_ERR_NO_COMMAND = 268435457;
@@ -707,8 +707,8 @@ namespace GalleRex.EZSocket.Pc {
         public const int ESCNV_SLT_CON_TO_COM_ERR = 67600641;
         public const int ESCNV_SLT_DAT_TO_COM_ERR = 67600642;
         /// <summary>
-        /// The SFCSTRA codes are 0x04078001 (67620865). They sort after the BREAK, FILE, ERRINFO
-        /// and MEMTBL codes at 0x04075001 to 0x04077012 that are listed below them.
+        /// The SFCSTRA codes are 0x0407D001 (67620865). They sort after the BREAK, FILE, ERRINFO
+        /// and MEMTBL codes at 0x04079101 to 0x0407C012 that are listed below them.
         /// </summary>
         public const int ESCNV_SFCSTRA_CON_TO_CPU_ERR = 67620865;
         public const int ESCNV_SFCSTRA_DAT_TO_CPU_ERR = 67620866;
