@@ -101,13 +101,11 @@ namespace GalleRex.EZSocket.Pc
 		/// </summary>
 		public QnprhPairInfo()
 		{
-			byte[] Field;
 			OffsetPtr = new Byte[4];
 			// New byte arrays are already zero; Initialize adds nothing for Byte.
 			OffsetPtr.Initialize();
-			Field = new Byte[296];
-			Field.Initialize();
-			PairData = Field;
+			PairData = new Byte[296];
+			PairData.Initialize();
 		}
 	} // end QnprhPairInfo
 
