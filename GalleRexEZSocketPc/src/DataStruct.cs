@@ -102,10 +102,7 @@ namespace GalleRex.EZSocket.Pc
 		public QnprhPairInfo()
 		{
 			OffsetPtr = new Byte[4];
-			// New byte arrays are already zero; Initialize adds nothing for Byte.
-			OffsetPtr.Initialize();
 			PairData = new Byte[296];
-			PairData.Initialize();
 		}
 	} // end QnprhPairInfo
 
