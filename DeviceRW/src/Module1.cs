@@ -14,7 +14,7 @@ namespace DeviceRW
                 StationNumber = 255,
                 UnitNumber = 0,
                 ConnectUnitNumber = 0,
-                IONumber = 0x3ff,
+                IONumber = EZPcDef.PATH_DIRECT,
                 CpuType = EZPcDef.CPU_Q06CPU,
                 UnitType = EZPcDef.UNIT_QNCPU,
                 PacketType = EZPcDef.PACKET_PLC1,
