@@ -39,7 +39,7 @@ public class ESCommunicationTests
         var escom = new ESCommunication();
         Assert.Equal(EZPcErr.ESCOMM_ALREADY_CLOSE_ERR, Assert.Throws<EZPcException>(() => escom.Close()).Code);
         Assert.Equal(EZPcErr.ESCOMM_NOOPEN_ERR, Assert.Throws<EZPcException>(() => escom.DeviceBlockRead(1, "D0", new int[1])).Code);
-        Assert.Equal(EZPcErr.ESCOMM_NOOPEN_ERR, Assert.Throws<EZPcException>(() => escom.CheckCPUType(0, out _, out _, out _, out _)).Code);
+        Assert.Equal(EZPcErr.ESCOMM_NOOPEN_ERR, Assert.Throws<EZPcException>(() => escom.CheckCPUType(EZPcDef.ACCESS_CPU, out _, out _, out _, out _)).Code);
     }
 
     [Fact]

@@ -38,7 +38,7 @@ namespace DeviceRW
                 string cpu_name;
                 short[] type_code;
                 // Only the CPU name is used; the result code, status and type codes are discarded.
-                escom.CheckCPUType(0, out res_code, out cpu_stat, out type_code, out cpu_name);
+                escom.CheckCPUType(EZPcDef.ACCESS_CPU, out res_code, out cpu_stat, out type_code, out cpu_name);
                 Console.WriteLine("CpuName is {0}", cpu_name);
 
                 int[] buf = new[]{0, 1, 2, 3, 4};
