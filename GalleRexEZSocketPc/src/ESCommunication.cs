@@ -99,8 +99,8 @@ namespace GalleRex.EZSocket.Pc
 
 
 		/// <summary>
-		/// Empty finalizer; __dtor suppresses it, so any cleanup added here would be skipped after
-		/// explicit disposal.
+		/// Empty finalizer; __dtor runs it through the reflective Finalize call and suppresses the
+		/// runtime's own run of it.
 		/// </summary>
 		~ESCommunication()
 		{
